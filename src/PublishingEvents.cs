@@ -594,7 +594,7 @@ namespace RALDEVEX.OnPublishingValidation
             try
             {
                 Logger.BeginLog("WriteToPublishLogFile", Convert.ToInt32(UPC), "");
-                var dir = new DirectoryInfo(Variables.PublishLog + "\\" + UPC);
+                var dir = new DirectoryInfo(Path.Combine(Variables.PublishLog, UPC));
 
                 // If directory does not exist, create it
                 if (!dir.Exists)
@@ -1471,7 +1471,8 @@ namespace RALDEVEX.OnPublishingValidation
 
                    // This reduces to "published 95 has an actual start, or draft 95 has no actual
                    // finish". It is false only when the draft finishes a 95 task whose published
-                   // copy never started. With no 95 task the flag keeps its default.
+                   // copy never started. With no 95 task the flag keeps the passing value that
+                   // InitializePwaScheduleInfo sets.
                    draftScheduleInfo.Validate95 =  bPub95StartPublished || !(!bPub95StartPublished & bDraft95EndUnPublished);
                     ErrorLog.LogToExceptionFile("Validate95 - " + sProjectName + " -  draftScheduleInfo.Validate95 - " + draftScheduleInfo.Validate95.ToString());
                 }
@@ -1562,6 +1563,7 @@ namespace RALDEVEX.OnPublishingValidation
         {
             pwaScheduleInfo.ChangeRequiresApproval = false;
             pwaScheduleInfo.ChangeRequiresStatusApproval = false;
+            pwaScheduleInfo.Validate95 = true;
             pwaScheduleInfo.ExceptionOccurred = false;
             pwaScheduleInfo.ResultsValue = false;
             pwaScheduleInfo.MessageValue = string.Empty;
