@@ -2,7 +2,7 @@
 // the operations that the receivers call, on the client's own data contracts, answering from the
 // data file's Pool entry of each project. A project without an entry is not a pool project: it may
 // publish normally and every flag is false. Revisions, baselines, migrations and the actuals queue
-// change the flags as the real service would record them; every call is printed and kept in Calls.
+// change the flags as the real service would record them; every call is printed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,11 +49,7 @@ namespace StandIn
             this.pool = pool;
             this.sExistingRevisionMessage = sExistingRevisionMessage;
             this.print = print;
-            Calls = new List<string>();
         }
-
-        /// <summary>One line a call: operation, project, arguments.</summary>
-        public List<string> Calls { get; private set; }
 
         public bool IsMigratedToPSSE(string sProjectName) { return Answer("IsMigratedToPSSE", sProjectName, Flag(sProjectName, "MigratedToPSSE")); }
         public bool IsMIgrationToPSSEPending(string sProjectName) { return Answer("IsMIgrationToPSSEPending", sProjectName, Flag(sProjectName, "MigrationToPSSEPending")); }
@@ -180,9 +176,7 @@ namespace StandIn
 
         private void Record(string sOperation, string sProjectName, params string[] args)
         {
-            string sLine = "pool " + sOperation + " " + sProjectName + (args.Length > 0 ? " | " + string.Join(" | ", args) : string.Empty);
-            lock (Calls) Calls.Add(sLine);
-            print(sLine);
+            print("pool " + sOperation + " " + sProjectName + (args.Length > 0 ? " | " + string.Join(" | ", args) : string.Empty));
         }
     }
 }

@@ -32,7 +32,6 @@ namespace StandIn
         public string TokenUrl { get; private set; }
         public string PoolServiceUrl { get; private set; }
         public int SmtpPort { get; private set; }
-        public PoolService Pool { get; private set; }
 
         private StandInServer(JObject data, Action<string> print)
         {
@@ -57,9 +56,7 @@ namespace StandIn
             smtp = SimpleSmtpServer.Start(SmtpPort);
             smtp.MessageReceived += (sender, e) => print("mail to " + string.Join(",", e.Message.ToAddresses.Select(a => a.ToString())) + " | " + e.Message.Headers["Subject"] + " | " + e.Message.MessageParts[0].BodyData.Trim());
 
-            Pool = new PoolService((JObject)data["Pool"] ?? new JObject(), ConfigurationManager.AppSettings["ExistingRevisionInPoolMessage"], print);
-            poolHost = new ServiceHost(Pool);
-            poolHost.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
+            poolHost = new ServiceHost(new PoolService((JObject)data["Pool"] ?? new JObject(), ConfigurationManager.AppSettings["ExistingRevisionInPoolMessage"], print));
             poolHost.AddServiceEndpoint(typeof(IPoolIPMSchService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, PoolServiceUrl);
             poolHost.Open();
 
