@@ -39,7 +39,7 @@ namespace Microsoft.SharePoint.Client
         /// <summary>The result is empty until ExecuteQuery runs the query over the filled objects.</summary>
         public IEnumerable<T> LoadQuery<T>(IEnumerable<T> clientObjects)
         {
-            QueryResult<T> result = new QueryResult<T>();
+            ClientObjectCollection<T> result = new ClientObjectCollection<T>();
             lPendingQueries.Add(() => result.Items = clientObjects.ToList());
             return result;
         }
@@ -75,13 +75,6 @@ namespace Microsoft.SharePoint.Client
         public void Dispose()
         {
             lPendingQueries.Clear();
-        }
-
-        private class QueryResult<T> : IEnumerable<T>
-        {
-            public List<T> Items = new List<T>();
-            public IEnumerator<T> GetEnumerator() { return Items.GetEnumerator(); }
-            IEnumerator IEnumerable.GetEnumerator() { return Items.GetEnumerator(); }
         }
     }
 
