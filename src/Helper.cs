@@ -33,8 +33,8 @@ namespace RALDEVEX.OnPublishingValidation
                 if (Variables.IsModernAuth == "Y")
                 {
                     Logger.BeginLog("Using ModernAuth", "", "");
-                    // The sPWAUrl context built above is discarded here; the OAuth handler is
-                    // given the configured Variables.PwaUrl instead.
+                    // The sPWAUrl context built above is discarded here; the OAuth handler builds
+                    // its own for the same site.
                     clientContext = GetOAuthContext(sPWAUrl);
                 }
                 else
@@ -82,9 +82,11 @@ namespace RALDEVEX.OnPublishingValidation
             try
             {
                 OAuthContextHandler ocHandler = new OAuthContextHandler();
+                OAuthContextRequest request = GetContextRequest();
+                request.PWAUrl = sPWAUrl;
                 // Exceptions from the handler are swallowed here, so the caller sees null rather
                 // than an error.
-                clientContext = ocHandler.GetProjectContext(GetContextRequest());
+                clientContext = ocHandler.GetProjectContext(request);
             }
             catch (Exception e)
             {

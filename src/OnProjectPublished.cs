@@ -5,6 +5,7 @@ using RALDEVEX.OnPublishingValidation.poolipmschws;
 using RALDEVEX.PWAUtility;
 using System;
 using System.Linq;
+using System.ServiceModel;
 
 namespace RALDEVEX.OnPublishingValidation
 {
@@ -183,17 +184,19 @@ namespace RALDEVEX.OnPublishingValidation
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The exception itself is not logged; only the project name and the last
-                // status-update message are recorded.
+                // The project name, the exception and the last status-update message are recorded.
                 ErrorLog.LogToExceptionFile("OnProjectChangedRemote Exception caught for Project:  " + sProjectName);
+                ErrorLog.LogToExceptionFile(ex);
                 ErrorLog.LogToExceptionFile("OnProjectChangedRemote Exception caught for Project:  " + sProjectName + "-" + resInfo.ReturnMessage);
             }
             finally
             {
                 // Disposed only when the refused-publish branch created it.
                 if (clientContext != null) clientContext.Dispose();
+                // The service channel is released on every path; a faulted one can only be aborted.
+                if (ipmClient.State == CommunicationState.Faulted) ipmClient.Abort(); else ipmClient.Close();
                 // Always logs the end, with the status-update message or null when no update ran.
                 Logger.EndLog("OnProjectChangedRemote", sProjectName, resInfo.ReturnMessage);
             }

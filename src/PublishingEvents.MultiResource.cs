@@ -40,7 +40,8 @@ namespace RALDEVEX.OnPublishingValidation
             catch (Exception ex)
             {
                 ErrorLog.LogToExceptionFile("Error in HasMultiResource - " + ex.Message);
-                bHasMultiResource = false;
+                // A check that could not run cancels the publish in OnPublishingRemote.
+                throw;
             }
             finally
             {

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net.Mail;
+using System.ServiceModel;
 using System.Text;
 using RALDEVEX.OnPublishingValidation.poolipmschws;
 using RALDEVEX.PWAUtility;
@@ -309,6 +310,8 @@ namespace RALDEVEX.OnPublishingValidation
                 // The CSOM context is created only on the non-migrated path, hence the null check.
                 if (projContext != null)
                     ((IDisposable)projContext).Dispose();
+                // The service channel is released on every outcome; a faulted one can only be aborted.
+                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
 
 
             }
@@ -376,11 +379,13 @@ namespace RALDEVEX.OnPublishingValidation
             catch (Exception ex)
             {
                 ErrorLog.LogToExceptionFile("Error in HasManualTasks - " + ex.Message);
-            
+                // A check that could not run cancels the publish in OnPublishingRemote.
+                throw;
             }
             finally
             {
                 Logger.EndLog("HasManualTasks", sProjectName, bHasManual.ToString());
+                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
             }
 
             return bHasManual;
@@ -841,6 +846,8 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("CheckForBaselineUpdates", "draftScheduleInfo.ResultsValue " + draftScheduleInfo.ResultsValue.ToString(), "draftScheduleInfo.ExceptionOccurred:  " + draftScheduleInfo.ExceptionOccurred.ToString());
+                if (poolIpmSchedClient != null)
+                    if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
             }
 
             return draftScheduleInfo;
@@ -871,11 +878,11 @@ namespace RALDEVEX.OnPublishingValidation
             {
                 if (draftScheduleInfo.ContainsTask52T || draftScheduleInfo.ContainsTask51T)
                 {
-                    // Presence is checked in the published schedule. The draft lookup that follows
-                    // assumes the task also exists in the draft.
-                    bDraft52TExists = pubTasks.Any(t => t.Name.Contains("52T-"));
+                    // A task is compared only when both schedules hold it. A task removed from the
+                    // draft is skipped here; CheckForRevisionUpdates reports a missing 52 task.
+                    bDraft52TExists = pubTasks.Any(t => t.Name.Contains("52T-")) && draftTasks.Any(t => t.Name.Contains("52T-"));
 
-                    bDraft51TExists = pubTasks.Any(t => t.Name.Contains("51T-"));
+                    bDraft51TExists = pubTasks.Any(t => t.Name.Contains("51T-")) && draftTasks.Any(t => t.Name.Contains("51T-"));
 
 
                     if (bDraft51TExists)
@@ -916,9 +923,9 @@ namespace RALDEVEX.OnPublishingValidation
 
                 if (draftScheduleInfo.ContainsTask52 || draftScheduleInfo.ContainsTask51)
                 {
-                    bDraft52Exists = pubTasks.Any(t => t.Name.Contains("52-"));
+                    bDraft52Exists = pubTasks.Any(t => t.Name.Contains("52-")) && draftTasks.Any(t => t.Name.Contains("52-"));
 
-                    bDraft51Exists = pubTasks.Any(t => t.Name.Contains("51-"));
+                    bDraft51Exists = pubTasks.Any(t => t.Name.Contains("51-")) && draftTasks.Any(t => t.Name.Contains("51-"));
 
                     if (bDraft51Exists)
                     {
@@ -971,6 +978,7 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("CheckRUMSTriggerTasks", "draftScheduleInfo.ResultsValue " + draftScheduleInfo.ResultsValue.ToString(), "draftScheduleInfo.ExceptionOccurred:  " + draftScheduleInfo.ExceptionOccurred.ToString());
+                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
             }
 
             return draftScheduleInfo;
@@ -1077,6 +1085,7 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("CheckForRevisionUpdates", "draftScheduleInfo.ResultsValue:  " + draftScheduleInfo.ResultsValue.ToString(), "draftScheduleInfo.ExceptionOccurred:  " + draftScheduleInfo.ExceptionOccurred.ToString());
+                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
             }
 
             return draftScheduleInfo;
@@ -1280,6 +1289,10 @@ namespace RALDEVEX.OnPublishingValidation
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
             }
 
             return bIsPEOnly;
@@ -1703,6 +1716,7 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("SetRequiredBaselines", "Results:  " + sResults, string.Empty);
+                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
             }
 
             return sResults;
@@ -1740,6 +1754,7 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("UpdateActualsQueue", "Results:  " + sResults, string.Empty);
+                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
             }
 
             return sResults;
@@ -1845,6 +1860,7 @@ namespace RALDEVEX.OnPublishingValidation
                 // reset when no exception occurred.
                 draftScheduleInfo.ResultsValue = draftScheduleInfo.ExceptionOccurred ? false : true;
                 Logger.EndLog("UpdateDraftScheduleForCodesThatRequireApproval", "draftScheduleInfo.Results:  " + draftScheduleInfo.ResultsValue.ToString(), "draftScheduleInfo.ExceptionOccurred" + draftScheduleInfo.ExceptionOccurred.ToString());
+                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
             }
         }
 

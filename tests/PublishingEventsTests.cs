@@ -137,12 +137,18 @@ namespace RALDEVEX.OnPublishingValidation.Tests
         public void TaskMissingFromTheDraftCancelsAndMailsThePmo()
         {
             AddProject("2000013", "{ProjectActive:true}", new[] { T("52-Design"), T("80-Final") }, new[] { T("52-Design") });
+            // A RUMS trigger task (51) stays in the draft while the 52 task is removed.
+            AddProject("2000015", "{ProjectActive:true}", new[] { T("51-Start"), T("52-Design") }, new[] { T("51-Start") });
 
             var e = Publish("2000013");
+            var rums = Publish("2000015");
 
             Assert.True(e.Cancel);
             Assert.Contains("Task ID:  80 is missing from the Draft Schedule. Task 80 will need to be added back", e.CancelReason);
             Assert.Contains(standIn.Lines("2000013"), l => l.StartsWith("mail to " + Variables.PmoEmail) && l.Contains("is missing from the Draft Schedule"));
+            Assert.True(rums.Cancel);
+            Assert.Contains("Task ID:  52 is missing from the Draft Schedule.", rums.CancelReason);
+            Assert.Contains(standIn.Lines("2000015"), l => l.StartsWith("mail to " + Variables.PmoEmail) && l.Contains("is missing from the Draft Schedule"));
         }
 
         [Fact]
