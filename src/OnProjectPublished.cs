@@ -5,7 +5,6 @@ using RALDEVEX.OnPublishingValidation.poolipmschws;
 using RALDEVEX.PWAUtility;
 using System;
 using System.Linq;
-using System.ServiceModel;
 
 namespace RALDEVEX.OnPublishingValidation
 {
@@ -195,8 +194,8 @@ namespace RALDEVEX.OnPublishingValidation
             {
                 // Disposed only when the refused-publish branch created it.
                 if (clientContext != null) clientContext.Dispose();
-                // The service channel is released on every path; a faulted one can only be aborted.
-                if (ipmClient.State == CommunicationState.Faulted) ipmClient.Abort(); else ipmClient.Close();
+                // The service channel is released on every path.
+                PublishingEvents.CloseServiceClient(ipmClient);
                 // Always logs the end, with the status-update message or null when no update ran.
                 Logger.EndLog("OnProjectChangedRemote", sProjectName, resInfo.ReturnMessage);
             }

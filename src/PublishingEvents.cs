@@ -310,8 +310,8 @@ namespace RALDEVEX.OnPublishingValidation
                 // The CSOM context is created only on the non-migrated path, hence the null check.
                 if (projContext != null)
                     ((IDisposable)projContext).Dispose();
-                // The service channel is released on every outcome; a faulted one can only be aborted.
-                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                // The service channel is released on every outcome.
+                CloseServiceClient(poolIpmSchedClient);
 
 
             }
@@ -385,12 +385,20 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("HasManualTasks", sProjectName, bHasManual.ToString());
-                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                CloseServiceClient(poolIpmSchedClient);
             }
 
             return bHasManual;
             
 
+        }
+
+        /// <summary>
+        /// Releases a service client's channel; a faulted channel can only be aborted.
+        /// </summary>
+        internal static void CloseServiceClient(PoolIPMSchServiceClient poolIpmSchedClient)
+        {
+            if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
         }
 
         private static PublishedProject GetProjectByName(string name, ProjectContext context)
@@ -847,7 +855,7 @@ namespace RALDEVEX.OnPublishingValidation
             {
                 Logger.EndLog("CheckForBaselineUpdates", "draftScheduleInfo.ResultsValue " + draftScheduleInfo.ResultsValue.ToString(), "draftScheduleInfo.ExceptionOccurred:  " + draftScheduleInfo.ExceptionOccurred.ToString());
                 if (poolIpmSchedClient != null)
-                    if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                    CloseServiceClient(poolIpmSchedClient);
             }
 
             return draftScheduleInfo;
@@ -978,7 +986,7 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("CheckRUMSTriggerTasks", "draftScheduleInfo.ResultsValue " + draftScheduleInfo.ResultsValue.ToString(), "draftScheduleInfo.ExceptionOccurred:  " + draftScheduleInfo.ExceptionOccurred.ToString());
-                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                CloseServiceClient(poolIpmSchedClient);
             }
 
             return draftScheduleInfo;
@@ -1085,7 +1093,7 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("CheckForRevisionUpdates", "draftScheduleInfo.ResultsValue:  " + draftScheduleInfo.ResultsValue.ToString(), "draftScheduleInfo.ExceptionOccurred:  " + draftScheduleInfo.ExceptionOccurred.ToString());
-                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                CloseServiceClient(poolIpmSchedClient);
             }
 
             return draftScheduleInfo;
@@ -1292,7 +1300,7 @@ namespace RALDEVEX.OnPublishingValidation
             }
             finally
             {
-                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                CloseServiceClient(poolIpmSchedClient);
             }
 
             return bIsPEOnly;
@@ -1716,7 +1724,7 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("SetRequiredBaselines", "Results:  " + sResults, string.Empty);
-                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                CloseServiceClient(poolIpmSchedClient);
             }
 
             return sResults;
@@ -1754,7 +1762,7 @@ namespace RALDEVEX.OnPublishingValidation
             finally
             {
                 Logger.EndLog("UpdateActualsQueue", "Results:  " + sResults, string.Empty);
-                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                CloseServiceClient(poolIpmSchedClient);
             }
 
             return sResults;
@@ -1860,7 +1868,7 @@ namespace RALDEVEX.OnPublishingValidation
                 // reset when no exception occurred.
                 draftScheduleInfo.ResultsValue = draftScheduleInfo.ExceptionOccurred ? false : true;
                 Logger.EndLog("UpdateDraftScheduleForCodesThatRequireApproval", "draftScheduleInfo.Results:  " + draftScheduleInfo.ResultsValue.ToString(), "draftScheduleInfo.ExceptionOccurred" + draftScheduleInfo.ExceptionOccurred.ToString());
-                if (poolIpmSchedClient.State == CommunicationState.Faulted) poolIpmSchedClient.Abort(); else poolIpmSchedClient.Close();
+                CloseServiceClient(poolIpmSchedClient);
             }
         }
 
