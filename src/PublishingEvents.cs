@@ -309,7 +309,7 @@ namespace RALDEVEX.OnPublishingValidation
 
                 // The CSOM context is created only on the non-migrated path, hence the null check.
                 if (projContext != null)
-                    ((IDisposable)projContext).Dispose();
+                    projContext.Dispose();
                 // The service channel is released on every outcome.
                 CloseServiceClient(poolIpmSchedClient);
 
