@@ -873,9 +873,9 @@ namespace RALDEVEX.OnPublishingValidation
             
 
             DateTime draftFinish52TDate = new DateTime();
-            DateTime pubFinish52TDate = new DateTime();
+            DateTime draftFinish52Date = new DateTime();
             DateTime draftFinish51TDate = new DateTime();
-            DateTime pubFinish51TDate = new DateTime();
+            DateTime draftFinish51Date = new DateTime();
             Boolean bDraft52TExists;
             Boolean bDraft51TExists;
 
@@ -945,7 +945,7 @@ namespace RALDEVEX.OnPublishingValidation
 
                         if (draft51Task.ActualFinish.Date != pub51Task.ActualFinish.Date)
                         {
-                            pubFinish51TDate = draft51Task.ActualFinish.Date;
+                            draftFinish51Date = draft51Task.ActualFinish.Date;
                         }
                     }
 
@@ -958,7 +958,7 @@ namespace RALDEVEX.OnPublishingValidation
 
                         if (draft52Task.ActualFinish.Date != pub52Task.ActualFinish.Date)
                         {
-                            pubFinish52TDate = draft52Task.ActualFinish.Date;
+                            draftFinish52Date = draft52Task.ActualFinish.Date;
                         }
                     }
 
@@ -966,11 +966,11 @@ namespace RALDEVEX.OnPublishingValidation
                 }
 
                 // We need the latest completion 51 OR 52 - FY2018
-                if (pubFinish52TDate > pubFinish51TDate)
-                    pubFinish51TDate  = pubFinish52TDate;
+                if (draftFinish52Date > draftFinish51Date)
+                    draftFinish51Date  = draftFinish52Date;
 
                 // Setting the SSA1 and SSA2 fields - FY2018
-                poolIpmSchedClient.InsertIntoPWARUMS(sProjectName, pubFinish51TDate, draftFinish51TDate);
+                poolIpmSchedClient.InsertIntoPWARUMS(sProjectName, draftFinish51Date, draftFinish51TDate);
 
 
             }
