@@ -758,8 +758,8 @@ namespace RALDEVEX.OnPublishingValidation
 
               if (draftScheduleInfo.ContainsTask22)
                 {
-                    var pubTask22sNumeric = pubTasks.Any(t => t.Name.Contains("22-"));
-                    if (pubTask22sNumeric)
+                    var bPubTask22Exists = pubTasks.Any(t => t.Name.Contains("22-"));
+                    if (bPubTask22Exists)
                     {
                         var pubTask22 = pubTasks.Where(t => t.Name.Contains("22-")).First();
                         var draftTask22 = draftTasks.Where(t => t.Name.Contains("22-")).First();
@@ -778,8 +778,8 @@ namespace RALDEVEX.OnPublishingValidation
                 // adds a scoping code twice.
                 if (!draftScheduleInfo.ContainsTask22 && draftScheduleInfo.ContainsTask70R)
                 {
-                    var pubTask70Ras = pubTasks.Any(t => t.Name.Contains("70R-"));
-                    if (pubTask70Ras)
+                    var bPubTask70RExists = pubTasks.Any(t => t.Name.Contains("70R-"));
+                    if (bPubTask70RExists)
                     {
                         var pubTask70R = pubTasks.Where(t => t.Name.Contains("70R-")).First();
                         var draftTask70R = draftTasks.Where(t => t.Name.Contains("70R-")).First();
